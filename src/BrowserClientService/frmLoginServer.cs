@@ -260,9 +260,9 @@ namespace BrowserClientService
                         if (vdata.IsStop)
                         {
                             Process.Start(Application.ExecutablePath, "当前版本已经停用，请获取最新版本");
-                            if (!string.IsNullOrEmpty(vdata.UpdateUrl) && vdata.UpdateUrl.StartsWith("http://"))
+                            if (IsWebUrl(vdata.UpdateUrl))
                             {
-                                Process.Start("http://" + vdata.UpdateUrl);
+                                Process.Start(vdata.UpdateUrl);
                             }
                             Application.Exit();
                         }
@@ -476,7 +476,7 @@ namespace BrowserClientService
                 this.txt_up_Pwd.Focus();
                 return;
             }
-            if (this.txt_up_PwdNew.Text.Trim().Length <= 0)
+            if (this.txt_up_PwdNew.Text.Trim().Length < 6)
             {
                 MessageBox.Show("新辅助密码不能为空且长度至少为6位!");
                 this.txt_up_PwdNew.Focus();
