@@ -23,6 +23,7 @@ namespace BrowserClientService.Tests
         public readonly List<string> Messages = new List<string>();
         private readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         private readonly System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 20 };
+        private Form closing;
 
         public Dialog(bool serverUp = true, bool receiveVersion = true)
         {
@@ -30,8 +31,9 @@ namespace BrowserClientService.Tests
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f.GetType().Name == "MessageBoxForm" && f.Visible)
+                    if (f.GetType().Name == "MessageBoxForm" && f.Visible && f != closing)
                     {
+                        closing = f;
                         lock (Messages)
                             Messages.Add((string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
                         f.BeginInvoke(new MethodInvoker(f.Close));
