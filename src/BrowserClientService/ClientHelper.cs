@@ -167,9 +167,9 @@ namespace BrowserClientService
                         .Start();
                 }
             }
-            catch (SocketException e)
+            catch (Exception e)
             {
-
+                ClientSocket.Close();
                 if (SocketErrorHandler != null)
                 {
                     SocketErrorInfo info = new SocketErrorInfo { SocketErrorType = SocketErrorType.ConnectedError };
@@ -178,7 +178,6 @@ namespace BrowserClientService
 
 
             }
-            catch (Exception ex) { }
         }
 
 
@@ -230,7 +229,7 @@ namespace BrowserClientService
             try
             {
                 //确保socket已经链接
-                if (!ClientSocket.Connected)
+                if (ClientSocket == null || !ClientSocket.Connected)
                 {
                     SocketConnectedSync();
                 }
@@ -239,6 +238,11 @@ namespace BrowserClientService
             }
             catch (SocketException sex)
             {
+                return false;
+            }
+            catch (ObjectDisposedException)
+            {
+                //连接失败时socket已关闭
                 return false;
             }
 

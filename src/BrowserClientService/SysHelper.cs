@@ -25,7 +25,10 @@ namespace BrowserClientService
                 Int64 mac = 0;
                 Int32 span = 6;
 
-                SendARP(dest, 0, ref mac, ref span);
+                if (SendARP(dest, 0, ref mac, ref span) != 0)
+                {
+                    return "";
+                }
                 string temp = Convert.ToString(mac, 16).PadLeft(12, '0').ToUpper();
                 int x = 12;
                 for (int i = 0; i < 6; i++)

@@ -1,6 +1,8 @@
 using System;
 using System.Windows.Forms;
 using System.Diagnostics;
+using System.Security.Cryptography;
+using System.Text;
 using BrowserAssistServer;
 using BrowserAssistServer.Data;
 
@@ -56,7 +58,14 @@ namespace BrowserClientService
             if (Properties.Settings.Default.isRemember)
             {
                 this.txt_lg_UserName.Text = Properties.Settings.Default.userName;
-                this.txt_lg_Pwd.Text = Properties.Settings.Default.userPwd;
+                try
+                {
+                    this.txt_lg_Pwd.Text = Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(Properties.Settings.Default.userPwd), null, DataProtectionScope.CurrentUser));
+                }
+                catch
+                {
+                    //无法解密(如旧版本保存的明文)时需重新输入密码
+                }
                 this.cb_Remember.Checked = Properties.Settings.Default.isRemember;
             }
         }
@@ -103,7 +112,7 @@ namespace BrowserClientService
                                     invoker = new MethodInvoker(() =>
                                     {
                                         Properties.Settings.Default.userName = this.txt_lg_UserName.Text.Trim();
-                                        Properties.Settings.Default.userPwd = this.txt_lg_Pwd.Text.Trim();
+                                        Properties.Settings.Default.userPwd = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(this.txt_lg_Pwd.Text.Trim()), null, DataProtectionScope.CurrentUser));
                                         Properties.Settings.Default.isRemember = this.cb_Remember.Checked;
                                         Properties.Settings.Default.Save();
 
@@ -179,7 +188,7 @@ namespace BrowserClientService
                         if (e.ChildCommand == SocketMessageProtocol.ChildParams.success)
                         {
                             this.ClearTextControl(this.tab_reg);
-                            this.tp_Function.SelectedTab = this.tab_login;
+                            this.Invoke(new MethodInvoker(() => { this.tp_Function.SelectedTab = this.tab_login; }));
                         }
                         MessageBox.Show(regDataInfo.ShowMsg);
                         if (invoker == null)
@@ -336,7 +345,7 @@ namespace BrowserClientService
         /// <returns></returns>
         public bool IsEmail(string email)
         {
-            return System.Text.RegularExpressions.Regex.IsMatch(email, @"\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*");
+            return System.Text.RegularExpressions.Regex.IsMatch(email, @"^\w+([-+.]\w+)*@\w+([-.]\w+)*\.\w+([-.]\w+)*$");
         }
 
         private void btn_lg_Reg_Click(object sender, EventArgs e)

@@ -89,7 +89,10 @@ namespace SocketMessageProtocol
 
             //根据长度查消息体    
             byte[] recMsg = ReceiveData(socket, size);
-
+            if (recMsg == null)
+            {
+                return null;
+            }
 
             return AESEncryption.AESDecrypt(recMsg);
         }
@@ -134,7 +137,7 @@ namespace SocketMessageProtocol
                     recv = socket.Receive(data, total, dataleft, SocketFlags.None);
                     if (recv == 0)
                     {
-                        break;
+                        return null;
 
                     }
                     //增加已经接收的长度

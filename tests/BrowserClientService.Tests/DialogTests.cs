@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.Security.Cryptography;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using BrowserAssistServer.Data;
@@ -17,7 +19,8 @@ namespace BrowserClientService.Tests
                 .GetProperty("Default").GetValue(null);
             settings["isRemember"] = true;
             settings["userName"] = "player1";
-            settings["userPwd"] = "secret1";
+            //记住的密码不以明文保存
+            settings["userPwd"] = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes("secret1"), null, DataProtectionScope.CurrentUser));
             try
             {
                 using (Dialog d = new Dialog(receiveVersion: false))
