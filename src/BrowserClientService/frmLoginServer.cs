@@ -100,37 +100,28 @@ namespace BrowserClientService
             {
                 case SocketMessageProtocol.CommandParams.logi:
                     {
-                        MethodInvoker invoker = null;
-                        MethodInvoker enableInvoker = null;
                         TransferLoginData_c loginDataInfo = (TransferLoginData_c)SerializeHelper.Deserialize(e.Data, typeof(TransferLoginData_c));
                         if (e.ChildCommand == SocketMessageProtocol.ChildParams.success)
                         {
                             if (this.frmSuccessWindow != null && !isTryConnected)
                             {
-                                if (invoker == null)
+                                this.Invoke(new MethodInvoker(() =>
                                 {
-                                    invoker = new MethodInvoker(() =>
-                                    {
-                                        Properties.Settings.Default.userName = this.txt_lg_UserName.Text.Trim();
-                                        Properties.Settings.Default.userPwd = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(this.txt_lg_Pwd.Text.Trim()), null, DataProtectionScope.CurrentUser));
-                                        Properties.Settings.Default.isRemember = this.cb_Remember.Checked;
-                                        Properties.Settings.Default.Save();
+                                    Properties.Settings.Default.userName = this.txt_lg_UserName.Text.Trim();
+                                    Properties.Settings.Default.userPwd = Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(this.txt_lg_Pwd.Text.Trim()), null, DataProtectionScope.CurrentUser));
+                                    Properties.Settings.Default.isRemember = this.cb_Remember.Checked;
+                                    Properties.Settings.Default.Save();
 
-                                        tmrLocalCheck.Interval = 1 * 60 * 1000;
-                                        this.tmrLocalCheck.Start();
+                                    tmrLocalCheck.Interval = 1 * 60 * 1000;
+                                    this.tmrLocalCheck.Start();
 
-                                        this.Hide();
-                                        this.frmSuccessWindow.Icon = this.Icon;
-                                        this.frmSuccessWindow.Show();
-                                        this.frmSuccessWindow.Text = loginDataInfo.DetailInfo;
-                                        MessageBox.Show("账号到期日期时间为：" + loginDataInfo.ExpireTime);
-                                        this.frmSuccessWindow.FormClosed += (a, b) => { this.Close(); };
-                                    });
-
-                                    
-                                    
-                                }
-                                this.Invoke(invoker);
+                                    this.Hide();
+                                    this.frmSuccessWindow.Icon = this.Icon;
+                                    this.frmSuccessWindow.Show();
+                                    this.frmSuccessWindow.Text = loginDataInfo.DetailInfo;
+                                    MessageBox.Show("账号到期日期时间为：" + loginDataInfo.ExpireTime);
+                                    this.frmSuccessWindow.FormClosed += (a, b) => { this.Close(); };
+                                }));
                                 this.ClearTextControl(this.tab_login);
                             }
                             if (ExpireChanged !=null)
@@ -144,20 +135,15 @@ namespace BrowserClientService
                         {
                             MessageBox.Show(loginDataInfo.ShowMsg);
                         }
-                        if (enableInvoker == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            enableInvoker = new MethodInvoker(() =>
-                            {
-                                this.btn_lg_login.Enabled = true;
-                                this.DialogResult = DialogResult.OK;
-                            });
-                        }
-                        this.Invoke(enableInvoker);
+                            this.btn_lg_login.Enabled = true;
+                            this.DialogResult = DialogResult.OK;
+                        }));
                     }
                     break;
                 case SocketMessageProtocol.CommandParams.rech:
                     {
-                        MethodInvoker invoker = null;
                         TransferRechargeData_c rechargeDataInfo = (TransferRechargeData_c)SerializeHelper.Deserialize(e.Data, typeof(TransferRechargeData_c));
                         if (e.ChildCommand == SocketMessageProtocol.ChildParams.success)
                         {
@@ -170,20 +156,15 @@ namespace BrowserClientService
                             }
                         }
                         MessageBox.Show(rechargeDataInfo.ShowMsg);
-                        if (invoker == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            invoker = new MethodInvoker(() =>
-                            {
-                                this.btn_rec_Recharge.Enabled = true;
-                            });
-                        }
-                        this.Invoke(invoker);
+                            this.btn_rec_Recharge.Enabled = true;
+                        }));
                         
                     }
                     break;
                 case SocketMessageProtocol.CommandParams.regi:
                     {
-                        MethodInvoker invoker = null;
                         TransferRegData_c regDataInfo = (TransferRegData_c)SerializeHelper.Deserialize(e.Data, typeof(TransferRegData_c));
                         if (e.ChildCommand == SocketMessageProtocol.ChildParams.success)
                         {
@@ -191,66 +172,47 @@ namespace BrowserClientService
                             this.Invoke(new MethodInvoker(() => { this.tp_Function.SelectedTab = this.tab_login; }));
                         }
                         MessageBox.Show(regDataInfo.ShowMsg);
-                        if (invoker == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            invoker = new MethodInvoker(() =>
-                            {
-                                this.btn_reg_Register.Enabled = true;
-                            });
-                        }
-                        this.Invoke(invoker);
+                            this.btn_reg_Register.Enabled = true;
+                        }));
                     }
                     break;
                 case SocketMessageProtocol.CommandParams.upda:
                     {
-                        MethodInvoker invoker = null;
                         TransferUpdateData_c updateDataInfo = (TransferUpdateData_c)SerializeHelper.Deserialize(e.Data, typeof(TransferUpdateData_c));
                         MessageBox.Show(updateDataInfo.ShowMsg);
                         if (e.ChildCommand == SocketMessageProtocol.ChildParams.success)
                         {
                             this.ClearTextControl(this.tab_update);
                         }
-                        if (invoker == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            invoker = new MethodInvoker(() =>
-                            {
-                                this.btn_up_Update.Enabled = true;
-                            });
-                        }
-                        this.Invoke(invoker);
+                            this.btn_up_Update.Enabled = true;
+                        }));
 
                     }
                     break;
                 case SocketMessageProtocol.CommandParams.find:
                     {
-                        MethodInvoker invoker = null;
-                        MethodInvoker enableInvoker = null;
                         TransferFindData_c findDataInfo = (TransferFindData_c)SerializeHelper.Deserialize(e.Data, typeof(TransferFindData_c));
                         if (e.ChildCommand == SocketMessageProtocol.ChildParams.success)
                         {
                             this.ClearTextControl(this.tab_find);
-                            if (invoker == null)
+                            this.Invoke(new MethodInvoker(() =>
                             {
-                                invoker = new MethodInvoker(() =>
-                                {
-                                    this.txt_FindPwd.Text = findDataInfo.FindPwd;
-                                    this.pnl_Result.Visible = true;
-                                });
-                            }
-                            this.Invoke(invoker);
+                                this.txt_FindPwd.Text = findDataInfo.FindPwd;
+                                this.pnl_Result.Visible = true;
+                            }));
                         }
                         else
                         {
                             MessageBox.Show(findDataInfo.ShowMsg);
                         }
-                        if (enableInvoker == null)
+                        this.Invoke(new MethodInvoker(() =>
                         {
-                            enableInvoker = new MethodInvoker(() =>
-                            {
-                                this.btn_FindPwd.Enabled = true;
-                            });
-                        }
-                        this.Invoke(enableInvoker);
+                            this.btn_FindPwd.Enabled = true;
+                        }));
                     }
                     break;
                 case SocketMessageProtocol.CommandParams.logo:
@@ -307,18 +269,16 @@ namespace BrowserClientService
         /// <param name="container">容器名</param>
         private void ClearTextControl(Control container)
         {
-            MethodInvoker invoker = null;
             foreach (Control c in container.Controls)
             {
                 if (c is TextBox)
                 {
                     if (c.InvokeRequired)
                     {
-                        invoker = new MethodInvoker(() =>
+                        this.Invoke(new MethodInvoker(() =>
                         {
                             c.Text = string.Empty;
-                        });
-                        this.Invoke(invoker);
+                        }));
                     }
                     else
                     {
