@@ -7,7 +7,7 @@ namespace BrowserClientService
     {
         //指定窗体得到特效
         [DllImport("user32.dll", EntryPoint = "AnimateWindow")]
-        internal static extern bool AnimateWindow(IntPtr hwnd, int dateTime, ActiveWindowEnum actFlag);
+        internal static extern bool AnimateWindow(IntPtr hwnd, int time, ActiveWindowEnum actFlag);
 
         internal enum ActiveWindowEnum
         {

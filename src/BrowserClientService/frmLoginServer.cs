@@ -254,8 +254,8 @@ namespace BrowserClientService
                     break;
                 case SocketMessageProtocol.CommandParams.info:
                     {
-                        TransferMsgData tldata = (TransferMsgData)SerializeHelper.Deserialize(e.Data, typeof(TransferMsgData));
-                      MessageBox.Show(tldata.ShowMsg);
+                        TransferMsgData msgData = (TransferMsgData)SerializeHelper.Deserialize(e.Data, typeof(TransferMsgData));
+                      MessageBox.Show(msgData.ShowMsg);
                     }
                     break;
                 default:

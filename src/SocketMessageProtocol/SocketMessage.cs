@@ -79,8 +79,8 @@ namespace SocketMessageProtocol
 
             }
 
-            int childCommandLength = -1;
-            if (int.TryParse(str.Substring(4, 1), out childCommandLength) && Enum.IsDefined(typeof(ChildParams), childCommandLength))
+            int childCommandValue = -1;
+            if (int.TryParse(str.Substring(4, 1), out childCommandValue) && Enum.IsDefined(typeof(ChildParams), childCommandValue))
             {
                 childCommand = (ChildParams)Enum.Parse(typeof(ChildParams), str.Substring(4, 1));
 
