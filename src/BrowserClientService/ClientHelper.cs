@@ -41,8 +41,6 @@ namespace BrowserClientService
 
         [Description("接收从服务器发送的数据")]
         public event EventHandler<GameDataEventArgs> ReceiveGameDataHandler;
-        
-        private TransferInitData_c iniData = null;
 
         /// <summary>
         /// 连接端口号
@@ -69,8 +67,6 @@ namespace BrowserClientService
         }
 
 
-
-        bool isConnected = false;
 
         public bool IsConnected
         {
