@@ -163,7 +163,7 @@ namespace BrowserClientService
                         .Start();
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
                 ClientSocket.Close();
                 if (SocketErrorHandler != null)
@@ -232,7 +232,7 @@ namespace BrowserClientService
 
                 ClientSocket.Send(SocketMessage.FilterSendMsgBytes(sendMsg, command));
             }
-            catch (SocketException sex)
+            catch (SocketException)
             {
                 return false;
             }

@@ -146,7 +146,7 @@ namespace SocketMessageProtocol
                     dataleft -= recv;
                 }
             }
-            catch (SocketException sex)
+            catch (SocketException)
             {
 
                 return null;
