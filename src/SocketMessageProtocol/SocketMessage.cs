@@ -26,7 +26,9 @@ namespace SocketMessageProtocol
 
             //转换为byte[]       
             return Encoding.UTF8.GetBytes(allmsg);
-        }        /// <summary>
+        }
+
+        /// <summary>
         /// 过滤发送消息 返回数据string  
         /// </summary>
         /// <param name="waitSendMsg"></param>
